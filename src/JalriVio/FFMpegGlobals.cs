@@ -1,0 +1,14 @@
+namespace JalriVio
+{
+    // proc global values
+    public class FFMpegGlobals
+    {
+        public string m_ffmpegPath;
+        public string m_dvdAuthorPath;
+
+        // constructor
+        public FFMpegGlobals()
+        {        
+        }      
+    }
+}
