@@ -27,6 +27,8 @@ namespace ValraBex {
 	public class Log {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void Write(bool bAppend, string str) {
+			using (System.IO.StreamWriter writer = new System.IO.StreamWriter(System.IO.Path.Combine(JalriVio.Config.ComponentPath(), "log.txt"), bAppend))
+				writer.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + str);
 		}
 	}
 }

@@ -20,47 +20,47 @@ namespace JalriVio
         //Audio Srate
         public static string[] GetAudioSampleRates_8_48()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, "8000", "11025", "16000", "22050", "24000", "32000", "44100", "48000" };
         }
 
         public static string[] GetAudioSampleRates_11_44()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, "11025", "22050", "44100" };
         }
 
         public static string[] GetAudioSizes()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, "8", "16", "24", "32" };
         }
 
         public static string[] GetAudioBitrates_96_320()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, "96k", "112k", "128k", "160k", "192k", "224k", "256k", "320k" };
         }
 
         public static string[] GetAudioBitrates_16_320()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, "16k", "24k", "32k", "48k", "64k", "96k", "112k", "128k", "160k", "192k", "224k", "256k", "320k" };
         }
 
         public static string[] GetAudioBitrates_48_160()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, "48k", "56k", "64k", "80k", "96k", "112k", "128k", "160k" };
         }
 
         public static string[] GetAudioBitrates_64_320()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, "64k", "80k", "96k", "112k", "128k", "160k", "192k", "224k", "256k", "320k" };
         }
 
         public static string[] GetAudioBitrates_8_160()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, "8k", "16k", "24k", "32k", "48k", "64k", "96k", "112k", "128k", "160k" };
         }
 
         public static string[] GetAudioChannels()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, AudioChannel.MONO, AudioChannel.STEREO, AudioChannel._3_1, AudioChannel._5_1 };
         }
     }
 

@@ -24,19 +24,19 @@ namespace JalriVio
         //Frame Size
         public static string[] GetBigFrameSizes()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, "320x240", "640x480", "720x480", "720x576", "1280x720", "1920x1080" };
         }
 
         //Frame Rate
         public static string[] GetBigFrameRates()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, "15", "23.976", "24", "25", "29.97", "30", "50", "60" };
         }
 
         //Aspect Ratio
         public static string[] GetAspects()
         {
-            return null;
+            return new string[] { AudioChannel.ORIGINAL, "4:3", "16:9" };
         }
     }
 

@@ -17,18 +17,27 @@ namespace TorsaDex {
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public FormMover(Form form) {
+			this.form = form;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void form_MouseDown(object sender, MouseEventArgs e) {
+			dragging = e.Button == MouseButtons.Left;
+			offset = form.Location;
+			start = Control.MousePosition;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void form_MouseMove(object sender, MouseEventArgs e) {
+			if (dragging) {
+				Point mouse = Control.MousePosition;
+				form.Location = new Point(offset.X + mouse.X - start.X, offset.Y + mouse.Y - start.Y);
+			}
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void form_MouseUp(object sender, MouseEventArgs e) {
+			dragging = false;
 		}
 	}
 }

@@ -29,7 +29,11 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				if (resourceMan == null)
+				{
+					resourceMan = new ResourceManager("ValraBex.Properties.Resources", typeof(Resources).Assembly);
+				}
+				return resourceMan;
 			}
 		}
 
@@ -39,11 +43,12 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return resourceCulture;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				resourceCulture = value;
 			}
 		}
 
@@ -52,7 +57,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("ThreeGp", resourceCulture);
 			}
 		}
 
@@ -61,7 +66,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("AddFile", resourceCulture);
 			}
 		}
 
@@ -70,7 +75,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("AddFolder", resourceCulture);
 			}
 		}
 
@@ -79,7 +84,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("ANDROID", resourceCulture);
 			}
 		}
 
@@ -88,7 +93,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("APPLE", resourceCulture);
 			}
 		}
 
@@ -97,7 +102,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("AVI", resourceCulture);
 			}
 		}
 
@@ -106,7 +111,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("BLACKBERRY", resourceCulture);
 			}
 		}
 
@@ -115,7 +120,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Browse", resourceCulture);
 			}
 		}
 
@@ -124,7 +129,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("btn_donate", resourceCulture);
 			}
 		}
 
@@ -133,7 +138,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Bug", resourceCulture);
 			}
 		}
 
@@ -142,7 +147,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("CONSOLE", resourceCulture);
 			}
 		}
 
@@ -151,7 +156,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Convert", resourceCulture);
 			}
 		}
 
@@ -160,7 +165,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("CREATIVE", resourceCulture);
 			}
 		}
 
@@ -169,7 +174,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("DAILYMOTION", resourceCulture);
 			}
 		}
 
@@ -178,7 +183,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("DeleteAll", resourceCulture);
 			}
 		}
 
@@ -187,7 +192,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("DeleteFile", resourceCulture);
 			}
 		}
 
@@ -196,7 +201,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("donate", resourceCulture);
 			}
 		}
 
@@ -205,7 +210,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Down", resourceCulture);
 			}
 		}
 
@@ -214,7 +219,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("DROPBOX", resourceCulture);
 			}
 		}
 
@@ -223,7 +228,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("DVD", resourceCulture);
 			}
 		}
 
@@ -232,7 +237,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Facebook", resourceCulture);
 			}
 		}
 
@@ -241,7 +246,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("FACEBOOK1", resourceCulture);
 			}
 		}
 
@@ -250,7 +255,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("FLICKR", resourceCulture);
 			}
 		}
 
@@ -259,7 +264,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("FLV", resourceCulture);
 			}
 		}
 
@@ -268,7 +273,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Info", resourceCulture);
 			}
 		}
 
@@ -277,7 +282,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("MKV", resourceCulture);
 			}
 		}
 
@@ -286,7 +291,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("MOBILE", resourceCulture);
 			}
 		}
 
@@ -295,7 +300,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("MOV", resourceCulture);
 			}
 		}
 
@@ -304,7 +309,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Movie", resourceCulture);
 			}
 		}
 
@@ -313,7 +318,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("MP4", resourceCulture);
 			}
 		}
 
@@ -322,7 +327,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("MPEG", resourceCulture);
 			}
 		}
 
@@ -331,7 +336,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Options", resourceCulture);
 			}
 		}
 
@@ -340,7 +345,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("PALM", resourceCulture);
 			}
 		}
 
@@ -349,7 +354,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Pause", resourceCulture);
 			}
 		}
 
@@ -358,7 +363,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Play", resourceCulture);
 			}
 		}
 
@@ -367,7 +372,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("PLAYER", resourceCulture);
 			}
 		}
 
@@ -376,7 +381,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("RM", resourceCulture);
 			}
 		}
 
@@ -385,7 +390,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Rss", resourceCulture);
 			}
 		}
 
@@ -394,7 +399,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("SONY", resourceCulture);
 			}
 		}
 
@@ -403,7 +408,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("StopPlay", resourceCulture);
 			}
 		}
 
@@ -412,7 +417,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("SWF", resourceCulture);
 			}
 		}
 
@@ -421,7 +426,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Twitter", resourceCulture);
 			}
 		}
 
@@ -430,7 +435,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("TWITVID", resourceCulture);
 			}
 		}
 
@@ -439,7 +444,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Up", resourceCulture);
 			}
 		}
 
@@ -448,7 +453,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("VIMEO", resourceCulture);
 			}
 		}
 
@@ -457,7 +462,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("WEBM", resourceCulture);
 			}
 		}
 
@@ -466,7 +471,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("WMV", resourceCulture);
 			}
 		}
 
@@ -475,7 +480,7 @@ namespace ValraBex.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("YOUTUBE", resourceCulture);
 			}
 		}
 	}
