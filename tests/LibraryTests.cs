@@ -1,8 +1,10 @@
+using System;
 using System.Collections;
+using System.Linq;
+using System.Threading;
 using System.ComponentModel.Design;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using JalriVio;
 using ValraBex;
@@ -118,8 +120,22 @@ public class LibraryTests
             Control[] controls = new Control[about.Controls.Count];
             about.Controls.CopyTo(controls, 0);
             Assert.Contains(controls, c => c.Text == "Version " + AppSettings.AppInfo.Version);
-            Assert.Contains(controls, c => c is LinkLabel && c.Text == "http://" + Config.Domain);
-            Assert.Contains(controls, c => c is LinkLabel && c.Text == "support@" + Config.Domain);
+
+            // the links open their targets with the desktop's opener, here one that writes them down
+            string bin = Path.Combine(Path.GetTempPath(), "opener-" + Guid.NewGuid());
+            string opened = Path.Combine(bin, "opened.txt");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> " + opened + "\n");
+            MainWindowTests.Run("chmod", "+x " + Path.Combine(bin, "xdg-open"));
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            foreach (LinkLabel link in controls.OfType<LinkLabel>().OrderBy(l => l.Top))
+                MainWindowTests.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+            Environment.SetEnvironmentVariable("PATH", path);
+            for (int i = 0; i < 100 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < 2); i++)
+                Thread.Sleep(50);
+            Assert.Equal(new[] { "http://" + Config.Domain, "mailto:support@" + Config.Domain }, File.ReadAllLines(opened).OrderBy(l => l));
+            Directory.Delete(bin, true);
         }
     }
 }

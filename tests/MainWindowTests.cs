@@ -66,6 +66,11 @@ public class MainWindowTests : IDisposable
         window.comboFormat.SelectedIndex = window.comboFormat.Items.ToList().FindIndex(item => item.Text == format);
     }
 
+    internal static void Raise(Control control, string method, EventArgs e)
+    {
+        control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+    }
+
     void ConvertAndWait()
     {
         Click("Convert");
@@ -113,7 +118,8 @@ public class MainWindowTests : IDisposable
         string first = MakeMedia("first.mp4"), second = MakeMedia("second.mkv");
         string notMedia = Path.Combine(folder, "notes.txt");
         File.WriteAllText(notMedia, "not a media file");
-        window.AddFiles(new[] { first, second, notMedia });
+        // dropped on the list panel
+        Raise(window.m_listView.m_mainPanel, "OnDragDrop", new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { first, second, notMedia }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
 
         var items = window.m_listView.m_items;
         Assert.Equal(3, items.Count);
@@ -126,7 +132,7 @@ public class MainWindowTests : IDisposable
         Assert.True(items[1].Top > items[0].Bottom);
 
         // a click on a row's label selects the row
-        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(items[0].labelTitle, new object[] { EventArgs.Empty });
+        Raise(items[0].labelTitle, "OnClick", EventArgs.Empty);
         Assert.Equal(0, window.m_selected);
         Click("Remove");
         Assert.Equal(2, items.Count);

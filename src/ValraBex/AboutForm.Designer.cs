@@ -56,7 +56,7 @@ namespace ValraBex {
 			this.linkLabel2.Text = "support@" + JalriVio.Config.Domain;
 			System.Windows.Forms.Label[] labels = { this.label1, this.label2, this.label3, this.label4, this.label5, this.label6, this.label9, this.label7, this.label8 };
 			for (int i = 0; i < labels.Length; i++)
-				labels[i].SetBounds(16, 12 + i * 24 + (i > 0 ? 8 : 0), i < 7 ? 360 : 70, 22);
+				labels[i].SetBounds(16, 12 + i * 24 + (i > 0 ? 12 : 0), i < 7 ? 360 : 70, i > 0 ? 22 : 32);
 			this.linkLabel1.SetBounds(90, this.label7.Top, 280, 22);
 			this.linkLabel2.SetBounds(90, this.label8.Top, 280, 22);
 			this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);

@@ -2,6 +2,7 @@
  * A dialog form whose controls are declared in its designer half, with two handlers for the clicks
  * on its two link labels.
  */
+using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 
@@ -14,12 +15,20 @@ namespace ValraBex {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 			linkLabel1.LinkVisited = true;
-			Process.Start(linkLabel1.Text);
+			Open(linkLabel1.Text);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 			linkLabel2.LinkVisited = true;
-			Process.Start("mailto:" + linkLabel2.Text);
+			Open("mailto:" + linkLabel2.Text);
+		}
+
+		private static void Open(string target) {
+			// Mono's shell execute of a link fails, so there the desktop's opener is started by name
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+				Process.Start("xdg-open", target);
+			else
+				Process.Start(target);
 		}
 	}
 }

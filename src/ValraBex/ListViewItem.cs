@@ -68,6 +68,8 @@ namespace ValraBex {
 			Size = new Size(560, 68);
 			BorderStyle = BorderStyle.FixedSingle;
 			panelMain.Dock = DockStyle.Fill;
+			// the panel takes its size first, so that the anchored controls keep their distances
+			Controls.Add(panelMain);
 			pictureBoxLogo.Image = Resources.Movie;
 			pictureBoxLogo.SizeMode = PictureBoxSizeMode.Zoom;
 			pictureBoxLogo.SetBounds(6, 8, 48, 48);
@@ -82,7 +84,6 @@ namespace ValraBex {
 			labelTitle.Anchor = labelTime.Anchor = labelVideo.Anchor = labelAudio.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			labelProgress.Text = "0%";
 			panelMain.Controls.AddRange(new Control[] { pictureBoxLogo, labelTitle, labelTime, labelVideo, labelAudio, progressBar, labelProgress });
-			Controls.Add(panelMain);
 			Load += ListViewItem_Load;
 		}
 	}
