@@ -38,9 +38,10 @@ namespace ValraBex {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void ListViewItem_Load(object sender, EventArgs e) {
 			// a click anywhere on the row selects it
-			panelMain.Click += delegate { m_listView.m_form.SelectItem(this); };
+			EventHandler select = delegate { m_listView.m_form.SelectItem(this); };
+			panelMain.Click += select;
 			foreach (Control control in panelMain.Controls)
-				control.Click += delegate { m_listView.m_form.SelectItem(this); };
+				control.Click += select;
 		}
 
 		/// <summary>

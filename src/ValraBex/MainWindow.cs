@@ -189,7 +189,8 @@ namespace ValraBex {
 			FFMpegOptions options = new FFMpegOptions();
 			options.m_cpuCoreCount = Environment.ProcessorCount;
 			options.m_videoFormat = format.Text;
-			options.m_videoEnabled = (Type)format.Tag != typeof(AudioFormat);
+			Type kind = (Type)format.Tag;
+			options.m_videoEnabled = kind != typeof(AudioFormat);
 			options.m_audioEnabled = true;
 			options.m_videoFrameSize = comboFrameSize.Text;
 			options.m_videoFrameRate = comboFrameRate.Text;
@@ -198,7 +199,7 @@ namespace ValraBex {
 			options.m_audioSampleRate = comboSampleRate.Text;
 			options.m_audioChannels = comboChannels.Text;
 			// a device or web format is written as MP4
-			string extension = (Type)format.Tag == typeof(VideoFormat) || (Type)format.Tag == typeof(AudioFormat) ? format.Text.ToLower() : "mp4";
+			string extension = kind == typeof(VideoFormat) || kind == typeof(AudioFormat) ? format.Text.ToLower() : "mp4";
 			string folder = textOutput.Text;
 			m_convertThread = new Thread(delegate() { Convert(options, extension, folder); });
 			m_convertThread.IsBackground = true;
@@ -207,10 +208,11 @@ namespace ValraBex {
 
 		private void Convert(FFMpegOptions options, string extension, string folder) {
 			Log.Write(false, "Converting " + m_listView.m_files.Count + " files to " + options.m_videoFormat);
+			string configuration = options.GetConfiguration();
 			for (int i = 0; i < m_listView.m_files.Count; i++) {
 				FileToConvert file = m_listView.m_files[i];
 				string output = Path.Combine(folder, Path.GetFileNameWithoutExtension(file.m_path) + "." + extension);
-				ProcessStartInfo info = new ProcessStartInfo(m_globals.m_ffmpegPath, "-y -i \"" + file.m_path + "\"" + options.GetConfiguration() + " \"" + output + "\"");
+				ProcessStartInfo info = new ProcessStartInfo(m_globals.m_ffmpegPath, "-y -i \"" + file.m_path + "\"" + configuration + " \"" + output + "\"");
 				info.UseShellExecute = false;
 				info.CreateNoWindow = true;
 				info.RedirectStandardInput = true;

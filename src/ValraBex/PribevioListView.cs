@@ -41,6 +41,7 @@ namespace ValraBex {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Add(FileToConvert file) {
 			ListViewItem item = new ListViewItem(file, this);
+			item.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			m_files.Add(file);
 			m_items.Add(item);
 			m_mainPanel.Controls.Add(item);
@@ -57,7 +58,6 @@ namespace ValraBex {
 			for (int i = index; i < m_items.Count; i++) {
 				ListViewItem item = m_items[i];
 				item.SetBounds(MARGIN, m_mainPanel.AutoScrollPosition.Y + MARGIN + i * (item.Height + MARGIN), m_mainPanel.ClientSize.Width - 2 * MARGIN, item.Height);
-				item.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			}
 		}
 
