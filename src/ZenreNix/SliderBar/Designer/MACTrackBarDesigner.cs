@@ -57,24 +57,6 @@ namespace ZenreNix.SliderBar.Designer {
 			Properties.Remove("Dock");
 			Properties.Remove("Location");
 			Properties.Remove("AutoSizeMode");
-
-			//remove some common events from the
-			//ControlDesigner base class that do
-			//not apply to this control
-			Properties.Remove("Layout");
-			Properties.Remove("LocationChanged");
-			Properties.Remove("BackgroundImageLayoutChanged");
-			Properties.Remove("MaximumSizeChanged");
-			Properties.Remove("MinimumSizeChanged");
-			Properties.Remove("DockChanged");
-			Properties.Remove("HelpRequested");
-			Properties.Remove("RightToLeftChanged");
-			Properties.Remove("MarginChanged");
-			Properties.Remove("PaddingChanged");
-			Properties.Remove("AutoSizeChanged");
-			Properties.Remove("AutoSizeModeChanged");
-			Properties.Remove("AnchorChanged");
-			Properties.Remove("AllowDropChanged");
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -83,6 +65,24 @@ namespace ZenreNix.SliderBar.Designer {
 			//ControlDesigner base class that
 			//do not apply to this component
 			events.Remove("DataBindingsChanged");
+
+			//remove some common events from the
+			//ControlDesigner base class that do
+			//not apply to this control
+			events.Remove("Layout");
+			events.Remove("LocationChanged");
+			events.Remove("BackgroundImageLayoutChanged");
+			events.Remove("MaximumSizeChanged");
+			events.Remove("MinimumSizeChanged");
+			events.Remove("DockChanged");
+			events.Remove("HelpRequested");
+			events.Remove("RightToLeftChanged");
+			events.Remove("MarginChanged");
+			events.Remove("PaddingChanged");
+			events.Remove("AutoSizeChanged");
+			events.Remove("AutoSizeModeChanged");
+			events.Remove("AnchorChanged");
+			events.Remove("AllowDropChanged");
 		}
 	}
 }
