@@ -28,9 +28,7 @@ namespace ComboxExtended {
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
 		public new ComboCollection<ComboBoxItem> Items {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return
-				items;
-			}
+			get { return items; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				items.Clear();
